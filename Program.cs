@@ -24,15 +24,14 @@ public static class Program {
 		var text = timer.AddComponent<Text>();
 		timer.AddComponent<TimeScript>().TimeString = text;
 		new GameObject("Ads").AddComponent<CallingBoost>();
-		while (Console.ReadLine() is string line) {
-			var word = line.Split();
-			if (word[0] == "wait") for (var t = double.Parse(word[1]); t > 0.01; t -= 0.02) MonoBehaviour.Frame(0.02f);
-			if (word[0] == "hit") {
-				var thing = new GameObject(word[1]);
+		while (Console.ReadLine()?.Split() is string[] word) {
+			if (word is ["wait", var seconds]) for (var t = double.Parse(seconds); t > 0.01; t -= 0.02) MonoBehaviour.Frame(0.02f);
+			if (word is ["hit", var name]) {
+				var thing = new GameObject(name);
 				thing.AddComponent<Rigidbody>();
 				plane.SendMessage("OnTriggerEnter", thing.AddComponent<Collider>());
 			}
-			if (word[0] == "click") timer.SendMessage(word[1], null);
+			if (word is ["click", var method]) timer.SendMessage(method, null);
 			Console.WriteLine(SceneManager.loaded ?? text.text + " Rotation:" + rotation.enabled + string.Concat(from g in GameObject.all where g.activeInHierarchy select " " + g.transform.name));
 		}
 	}

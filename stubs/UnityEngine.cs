@@ -52,7 +52,7 @@ namespace UnityEngine {
 		public void StartCoroutine(string methodName) => Resume(methodName, (IEnumerator)Call(methodName));
 		public void StopCoroutine(string methodName) => waiting.RemoveAll(w => w.name == methodName);
 		void Resume(string name, IEnumerator routine) {
-			if (routine.MoveNext()) waiting.Add((name, routine, clock + (routine.Current is WaitForSeconds wait ? wait.seconds : 0)));
+			if (routine.MoveNext()) waiting.Add((name, routine, clock + (routine.Current is WaitForSeconds wait ? wait.seconds : Time.deltaTime)));
 		}
 		public static void Frame(float deltaTime) {
 			Time.deltaTime = deltaTime;
@@ -65,7 +65,7 @@ namespace UnityEngine {
 						script.started = true;
 						script.Call("Update");
 					}
-					foreach (var w in script.waiting.Where(w => w.at < clock).ToList())
+					foreach (var w in script.waiting.Where(w => w.at <= clock).ToList())
 						if (script.waiting.Remove(w)) script.Resume(w.name, w.routine);
 				}
 			}
