@@ -25,6 +25,7 @@ public class TimeScript : MonoBehaviour {
 		// This is not an else, so the frame that reaches zero already starts loading GameOver.
 		if (time <= 0) {
 			Back ();
+			enabled = false;
 		}
 	}
 

@@ -52,6 +52,7 @@ namespace UnityEngine {
 		public void StartCoroutine(string methodName) => Resume(methodName, (IEnumerator)Call(methodName));
 		public void StopCoroutine(string methodName) => waiting.RemoveAll(w => w.name == methodName);
 		void Resume(string name, IEnumerator routine) {
+			if (routine.Current is AsyncOperation) GameObject.all.Clear();
 			if (routine.MoveNext()) waiting.Add((name, routine, clock + (routine.Current is WaitForSeconds wait ? wait.seconds : Time.deltaTime)));
 		}
 		public static void Frame(float deltaTime) {
@@ -80,8 +81,7 @@ namespace UnityEngine.SceneManagement {
 	public static class SceneManager {
 		public static string loaded;
 		public static AsyncOperation LoadSceneAsync(string sceneName) {
-			loaded = sceneName;
-			GameObject.all.Clear();
+			loaded += sceneName;
 			return new();
 		}
 	}

@@ -27,7 +27,7 @@ public class GameTests {
 	}
 	[Fact]
 	public void TimerEndsInGameOver() {
-		var line = Run("wait 99\nwait 1.02");
+		var line = Run("wait 99\nwait 2");
 		Assert.StartsWith("Time:1 ", line[1]);
 		Assert.Equal("GameOver", line[2]);
 		Assert.Equal("GameOver", Run("click Back")[0]);
