@@ -36,8 +36,7 @@ public class TimeScript : MonoBehaviour {
     }
     IEnumerator GameOverScene()
     {
-        AsyncOperation asyn = SceneManager.LoadSceneAsync("GameOver");
-        yield return asyn;
+        yield return SceneManager.LoadSceneAsync("GameOver");
 
     }
 
